@@ -1,0 +1,9 @@
+using System;
+
+namespace Zalvotia.Ics.MixingPlant.Alerts.Dtos
+{
+    public class MixAlertDto : CreateUpdateMixAlertDto
+    {
+        public Guid Id { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Zalvotia.Ics.MixingPlant.Clients.Dtos
+{
+    public class MixDeviceDto : CreateUpdateMixDeviceDto
+    {
+        public Guid Id { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Zalvotia.Ics.MixingPlant.Records.Dtos
+{
+    public class MixProductDto : CreateUpdateMixProductDto
+    {
+        public Guid Id { get; set; }
+    }
+}

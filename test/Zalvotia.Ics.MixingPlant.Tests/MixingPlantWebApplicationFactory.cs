@@ -1,0 +1,8 @@
+using Microsoft.AspNetCore.Mvc.Testing;
+
+namespace Zalvotia.Ics.MixingPlant
+{
+    public class MixingPlantWebApplicationFactory : WebApplicationFactory<Program>
+    {
+    }
+}
