@@ -17,19 +17,11 @@ namespace Zalvotia.Ics.MixingPlant.Web
             CreateMap<MixProductDto,
                 CreateEditMixProductViewModel>();
             CreateMap<CreateEditMixProductViewModel,
-                CreateUpdateMixProductDto>()
-                .ForAllMembers(options =>
-                {
-                    options.Ignore();
-                });
+                CreateUpdateMixProductDto>();
             CreateMap<MixPieceDto,
                 CreateEditMixPieceViewModel>();
             CreateMap<CreateEditMixPieceViewModel,
-                CreateUpdateMixPieceDto>()
-                .ForAllMembers(options =>
-                {
-                    options.Ignore();
-                });
+                CreateUpdateMixPieceDto>();
             CreateMap<MixDosageDto,
                 CreateEditMixDosageViewModel>();
             CreateMap<CreateEditMixDosageViewModel,

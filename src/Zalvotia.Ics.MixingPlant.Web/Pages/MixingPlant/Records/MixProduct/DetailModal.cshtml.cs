@@ -1,3 +1,4 @@
+using Zalvotia.Ics.MixingPlant.Alerts;
 using Zalvotia.Ics.MixingPlant.Records;
 using Zalvotia.Ics.MixingPlant.Records.Dtos;
 using Zalvotia.Ics.MixingPlant.Web.Pages.MixingPlant.Records.MixProduct.ViewModels;
@@ -27,14 +28,17 @@ namespace Zalvotia.Ics.MixingPlant.Web.Pages.MixingPlant.Records.MixProduct
         private readonly IMixProductAppService _service;
         private readonly IMixPieceAppService _mixPieceAppService;
         private readonly IMixDosageAppService _mixDosageAppService;
+        private readonly IMixAlertAppService _mixAlertAppService;
 
         public DetailModalModel(IMixProductAppService service,
             IMixPieceAppService mixPieceAppService,
-            IMixDosageAppService mixDosageAppService)
+            IMixDosageAppService mixDosageAppService,
+            IMixAlertAppService mixAlertAppService)
         {
             _service = service;
             _mixPieceAppService = mixPieceAppService;
             _mixDosageAppService = mixDosageAppService;
+            _mixAlertAppService = mixAlertAppService;
         }
 
         public virtual async Task OnGetAsync()
@@ -66,6 +70,15 @@ namespace Zalvotia.Ics.MixingPlant.Web.Pages.MixingPlant.Records.MixProduct
                     //重量比
                     FactRecRate = item.Sum(x => x.FactAmnt) / item.Sum(x => x.RecAmnt)
                 }).ToList();
+
+            var alerts = await _mixAlertAppService.GetListAsync();
+            foreach (var detail in Details)
+            {
+                var alert = alerts.FirstOrDefault(x => x.Material == detail.Material);
+                detail.AlertValue1 = alert?.AlertValue1 ?? 0;
+                detail.AlertValue2 = alert?.AlertValue2 ?? 0;
+                detail.AlertValue3 = alert?.AlertValue3 ?? 0;
+            }
         }
     }
 }
