@@ -24,7 +24,7 @@ namespace Zalvotia.Ics.MixingPlant
 
         public virtual async Task<TDto> GetAsync(Guid id)
         {
-            return ObjectMapper.Map<TEntity, TDto>(await DbContext.FindAsync<TEntity>(id));
+            return ObjectMapper.Map<TEntity, TDto>(await DbContext.FindAsync<TEntity>(id) ?? throw new KeyNotFoundException($"{typeof(TEntity).Name} {id} not found."));
         }
 
         public virtual Task<List<TDto>> GetListAsync()
@@ -42,7 +42,7 @@ namespace Zalvotia.Ics.MixingPlant
 
         public virtual async Task<TDto> UpdateAsync(Guid id, TCreateUpdateDto input)
         {
-            var entity = ObjectMapper.Map(input, await DbContext.FindAsync<TEntity>(id));
+            var entity = ObjectMapper.Map(input, await DbContext.FindAsync<TEntity>(id) ?? throw new KeyNotFoundException($"{typeof(TEntity).Name} {id} not found."));
             await DbContext.SaveChangesAsync();
             return ObjectMapper.Map<TEntity, TDto>(entity);
         }

@@ -1,6 +1,6 @@
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.TestHost;
-using Microsoft.Extensions.DependencyInjection.Extensions;
+using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp.Authorization.Permissions;
 using Xunit;
 
@@ -28,13 +28,20 @@ namespace Zalvotia.Ics.MixingPlant
                 html);
         }
 
-        [Fact]
-        public async Task Menu_is_empty_when_nothing_is_granted()
+        [Theory]
+        [InlineData("", @"<nav>\s*</nav>")]
+        [InlineData("MixingPlant.MixDevice", @"<nav>\s*<ul>\s*<li>\s*Mixing plant\s*<ul>\s*<li>\s*Settings\s*<ul>\s*<li>\s*<a href=""/MixingPlant/Clients/MixDevice"">Devices</a>\s*</li>\s*</ul>")]
+        public async Task Menu_shows_only_what_is_granted(string granted, string nav)
         {
             var client = _factory.WithWebHostBuilder(builder => builder.ConfigureTestServices(services =>
-                services.RemoveAll<IPermissionChecker>())).CreateClient();
+                services.AddSingleton<IPermissionChecker>(new GrantedPermissionChecker(granted)))).CreateClient();
 
-            Assert.Matches(@"<nav>\s*</nav>", await client.GetStringAsync("/MixingPlant"));
+            Assert.Matches(nav, await client.GetStringAsync("/MixingPlant"));
+        }
+
+        private class GrantedPermissionChecker(string granted) : IPermissionChecker
+        {
+            public Task<bool> IsGrantedAsync(string name) => Task.FromResult(name == granted);
         }
     }
 }

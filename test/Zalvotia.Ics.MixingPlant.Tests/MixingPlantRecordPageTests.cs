@@ -70,6 +70,15 @@ namespace Zalvotia.Ics.MixingPlant
             Assert.Contains("<tr><td>Sand</td><td>50</td><td>40</td><td>10</td><td>1.25</td><td>0</td><td>0</td><td>0</td></tr>", html);
         }
 
+        [Fact]
+        public async Task Record_that_is_not_stored_is_neither_read_nor_updated()
+        {
+            var products = _factory.Services.CreateScope().ServiceProvider.GetRequiredService<IMixProductAppService>();
+
+            await Assert.ThrowsAsync<KeyNotFoundException>(() => products.GetAsync(Guid.NewGuid()));
+            await Assert.ThrowsAsync<KeyNotFoundException>(() => products.UpdateAsync(Guid.NewGuid(), new CreateUpdateMixProductDto()));
+        }
+
         private async Task<string> PostFormAsync(string url, string field, string value)
         {
             var form = await _client.GetStringAsync(url);

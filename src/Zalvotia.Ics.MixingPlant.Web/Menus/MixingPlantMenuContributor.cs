@@ -23,11 +23,6 @@ namespace Zalvotia.Ics.MixingPlant.Web.Menus
             {
                 menuGroup.AddItem(new ApplicationMenuItem(MixingPlantMenus.MixProduct, l["Menu:MixProduct"], url: "/MixingPlant/Records/MixProduct"));
             }
-            if (menuGroup.Items.Count > 0)
-            {
-                context.Menu.AddItem(menuGroup);
-            }
-
             var settingGroup = new ApplicationMenuItem(MixingPlantMenus.MixProduct, l["Menu:MixSetting"], icon: "fa fa-globe");
             if (await context.IsGrantedAsync("MixingPlant.MixDevice"))
             {
@@ -37,8 +32,14 @@ namespace Zalvotia.Ics.MixingPlant.Web.Menus
             {
                 settingGroup.AddItem(new ApplicationMenuItem(MixingPlantMenus.MixAlert, l["Menu:MixAlert"], url: "/MixingPlant/Alerts/MixAlert"));
             }
-           
-            menuGroup.AddItem(settingGroup);
+            if (settingGroup.Items.Count > 0)
+            {
+                menuGroup.AddItem(settingGroup);
+            }
+            if (menuGroup.Items.Count > 0)
+            {
+                context.Menu.AddItem(menuGroup);
+            }
         }
     }
 }
