@@ -50,10 +50,9 @@ namespace Zalvotia.Ics.MixingPlant.Web.Pages.MixingPlant.Records.MixProduct
             Pieces = await _mixPieceAppService.GetAllListAsync(Id);
 
             Dosages = new List<MixDosageDto>();
-            foreach (var x in Pieces)
+            foreach (var piece in Pieces)
             {
-                var cc = await _mixDosageAppService.GetAllListAsync(x.Id);
-                Dosages.AddRange(cc);
+                Dosages.AddRange(await _mixDosageAppService.GetAllListAsync(piece.Id));
             }
 
             Details = Dosages
