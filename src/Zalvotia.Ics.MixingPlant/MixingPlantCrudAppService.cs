@@ -24,7 +24,7 @@ namespace Zalvotia.Ics.MixingPlant
 
         public virtual async Task<TDto> GetAsync(Guid id)
         {
-            return ObjectMapper.Map<TEntity, TDto>(await DbContext.FindAsync<TEntity>(id) ?? throw new KeyNotFoundException($"{typeof(TEntity).Name} {id} not found."));
+            return ObjectMapper.Map<TEntity, TDto>(await GetEntityByIdAsync(id));
         }
 
         public virtual Task<List<TDto>> GetListAsync()
@@ -42,9 +42,14 @@ namespace Zalvotia.Ics.MixingPlant
 
         public virtual async Task<TDto> UpdateAsync(Guid id, TCreateUpdateDto input)
         {
-            var entity = ObjectMapper.Map(input, await DbContext.FindAsync<TEntity>(id) ?? throw new KeyNotFoundException($"{typeof(TEntity).Name} {id} not found."));
+            var entity = ObjectMapper.Map(input, await GetEntityByIdAsync(id));
             await DbContext.SaveChangesAsync();
             return ObjectMapper.Map<TEntity, TDto>(entity);
+        }
+
+        protected async Task<TEntity> GetEntityByIdAsync(Guid id)
+        {
+            return await DbContext.FindAsync<TEntity>(id) ?? throw new KeyNotFoundException($"{typeof(TEntity).Name} {id} not found.");
         }
 
         protected async Task<List<TDto>> GetListAsync(Expression<Func<TEntity, bool>> predicate)
